@@ -1,7 +1,6 @@
 using System.Data.Linq.Mapping;
 namespace LinhTinh
 {
-	[Table(Name="dbo.view_HT_TaiKhoan")]
 	public partial class view_HT_TaiKhoan
 	{
 		/// <summary>

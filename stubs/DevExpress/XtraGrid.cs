@@ -1,0 +1,163 @@
+// Stand-in for DevExpress.XtraGrid (GridControl and its GridView), which no registry serves.
+// GridControl is a Windows Forms DataGridView and MainView is a GridView over it, with only the
+// members LinhTinh calls. Written from LinhTinh's callers; see README, "Stand-ins".
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+
+namespace DevExpress.XtraGrid
+{
+    public class GridControl : DataGridView
+    {
+        public GridControl()
+        {
+            MainView = new GridView(this);
+        }
+
+        public GridView MainView { get; private set; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class GridView
+    {
+        readonly GridControl grid;
+
+        public GridView(GridControl grid)
+        {
+            this.grid = grid;
+            // A cell is about to be edited: a handler that sets Cancel keeps the editor shut.
+            grid.CellBeginEdit += (sender, e) =>
+            {
+                CancelEventArgs hoi = new CancelEventArgs();
+                if (ShowingEditor != null)
+                    ShowingEditor(this, hoi);
+                e.Cancel = hoi.Cancel;
+            };
+        }
+
+        public event CancelEventHandler ShowingEditor;
+
+        public DataGridViewColumnCollection Columns
+        {
+            get { return grid.Columns; }
+        }
+
+        /// <summary>
+        /// The index of the current row, -1 when the grid has none.
+        /// </summary>
+        public int FocusedRowHandle
+        {
+            get { return grid.CurrentCellAddress.Y; }
+        }
+
+        /// <summary>
+        /// True for the grid's new-item row, the row marked *.
+        /// </summary>
+        public bool IsNewItemRow(int rowHandle)
+        {
+            return rowHandle >= 0 && rowHandle < grid.Rows.Count && grid.Rows[rowHandle].IsNewRow;
+        }
+
+        /// <summary>
+        /// Adds a row to the grid's data, the bound DataTable where the grid has one, else the
+        /// grid's own rows, and focuses it.
+        /// </summary>
+        public void AddNewRow()
+        {
+            int dong = -1;
+            DataTable bang = grid.DataSource as DataTable;
+            if (bang != null)
+            {
+                DataRow moi = bang.NewRow();
+                bang.Rows.Add(moi);
+                for (int i = 0; i < grid.Rows.Count; i++)
+                {
+                    DataRowView hang = grid.Rows[i].DataBoundItem as DataRowView;
+                    if (hang != null && hang.Row == moi)
+                        dong = i;
+                }
+            }
+            else
+                dong = grid.Rows.Add();
+
+            foreach (DataGridViewCell o in grid.Rows[dong].Cells)
+                if (o.Visible)
+                {
+                    grid.CurrentCell = o;
+                    break;
+                }
+        }
+
+        public void SetRowCellValue(int rowHandle, DataGridViewColumn column, object value)
+        {
+            grid.Rows[rowHandle].Cells[column.Index].Value = value;
+        }
+
+        /// <summary>
+        /// Commits the focused row, and a cell being edited in it, to the data.
+        /// </summary>
+        public void UpdateCurrentRow()
+        {
+            grid.EndEdit();
+            if (grid.CurrentRow != null && grid.CurrentRow.DataBoundItem is IEditableObject)
+                ((IEditableObject)grid.CurrentRow.DataBoundItem).EndEdit();
+        }
+
+        /// <summary>
+        /// Writes an Excel 97-2003 workbook with one worksheet, "Sheet": the visible columns'
+        /// captions in the first row, then one row per data row with its visible cells.
+        /// </summary>
+        public void ExportToXls(string fileName)
+        {
+            HSSFWorkbook so = new HSSFWorkbook();
+            ISheet trang = so.CreateSheet("Sheet");
+            IRow tieuDe = trang.CreateRow(0);
+            int cot = 0;
+            foreach (DataGridViewColumn c in grid.Columns)
+                if (c.Visible)
+                    tieuDe.CreateCell(cot++).SetCellValue(c.HeaderText);
+
+            int dong = 1;
+            foreach (DataGridViewRow r in grid.Rows)
+            {
+                if (r.IsNewRow)
+                    continue;
+                IRow hang = trang.CreateRow(dong++);
+                cot = 0;
+                foreach (DataGridViewColumn c in grid.Columns)
+                {
+                    if (!c.Visible)
+                        continue;
+                    object giaTri = r.Cells[c.Index].Value;
+                    ICell o = hang.CreateCell(cot++);
+                    if (giaTri == null || giaTri == DBNull.Value)
+                        continue;
+                    switch (Type.GetTypeCode(giaTri.GetType()))
+                    {
+                        case TypeCode.Byte: case TypeCode.SByte:
+                        case TypeCode.Int16: case TypeCode.UInt16:
+                        case TypeCode.Int32: case TypeCode.UInt32:
+                        case TypeCode.Int64: case TypeCode.UInt64:
+                        case TypeCode.Single: case TypeCode.Double:
+                        case TypeCode.Decimal:
+                            o.SetCellValue(Convert.ToDouble(giaTri));
+                            break;
+                        default:
+                            o.SetCellValue(Convert.ToString(giaTri));
+                            break;
+                    }
+                }
+            }
+
+            using (FileStream tep = File.Create(fileName))
+                so.Write(tep);
+        }
+    }
+}
