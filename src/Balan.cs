@@ -25,9 +25,12 @@ namespace LinhTinh
             P = new List<string>();
             S = new List<string>();
 
+            // Spaces are dropped first, so that the replacements below see the operators and
+            // the parentheses side by side.
+            BaiToan = BaiToan.Replace(" ", "");
             // Parentheses get an implicit multiplication on each side, so "2(3)" becomes "2*(3)*".
-            // The following replacements drop a '*' that ends up next to another operator, so
-            // "2+(3)" ends as "2+(3)*".
+            // The following replacements drop a '*' that ends up next to another operator or
+            // parenthesis, or at the start, so "2+(3)" ends as "2+(3)*" and "((2))" as "((2))*".
             BaiToan = BaiToan.Replace("(", "*(");
             BaiToan = BaiToan.Replace(")", ")*");
             BaiToan = BaiToan.Replace("+*", "+");
@@ -36,6 +39,9 @@ namespace LinhTinh
             BaiToan = BaiToan.Replace("*+", "+");
             BaiToan = BaiToan.Replace("*-", "-");
             BaiToan = BaiToan.Replace("*/", "/");
+            BaiToan = BaiToan.Replace("(*", "(");
+            BaiToan = BaiToan.Replace("*)", ")");
+            BaiToan = BaiToan.TrimStart('*');
 
             // Operators are padded with spaces so that Split(' ') yields one token each. One pass
             // of collapsing double spaces is enough for the padding added here.
@@ -90,13 +96,23 @@ namespace LinhTinh
                             S.RemoveAt(i);
                         }
                     }
-                    if (PhanLoai(tStr[x]) == 3 || PhanLoai(tStr[x]) == 2) S.Add(tStr[x]);
-                    // '+' and '-' first move every '*' or '/' on top of S into P, so those are
-                    // applied before the addition or subtraction.
+                    // '*' and '/' first move every '*' or '/' on top of S into P, so operators of
+                    // one level are applied left to right.
+                    if (PhanLoai(tStr[x]) == 3 || PhanLoai(tStr[x]) == 2)
+                    {
+                        while (S.Count >= 1 && (PhanLoai(S[S.Count - 1]) == 3 || PhanLoai(S[S.Count - 1]) == 2))
+                        {
+                            P.Add(S[S.Count - 1]);
+                            S.RemoveAt(S.Count - 1);
+                        }
+                        S.Add(tStr[x]);
+                    }
+                    // '+' and '-' first move every operator on top of S, down to a "(", into P, so
+                    // '*' and '/' are applied before them and '+' and '-' left to right.
                     if (PhanLoai(tStr[x]) == 1 || PhanLoai(tStr[x]) == 0)
                         if (S.Count > 0)
                         {
-                            while (S.Count >= 1 && (PhanLoai(S[S.Count - 1]) == 3 || PhanLoai(S[S.Count - 1]) == 2))
+                            while (S.Count >= 1 && S[S.Count - 1] != "(")
                             {
                                 P.Add(S[S.Count - 1]);
                                 S.RemoveAt(S.Count - 1);

@@ -32,7 +32,16 @@ namespace LinhTinh
         {
             if (!them) 
             {
+                grdview.ShowingEditor += new System.ComponentModel.CancelEventHandler(grdViewShowingEditorThem);
             }
+        }
+
+        private static void grdViewShowingEditorThem(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            GridView grdView = (GridView)sender;
+            // Without the add right the new-item row can't be edited; other rows are left as they are.
+            if (grdView.IsNewItemRow(grdView.FocusedRowHandle))
+                e.Cancel = true;
         }
 
         private void grdViewShowingEditor(object sender, System.ComponentModel.CancelEventArgs e)

@@ -35,13 +35,14 @@ namespace LinhTinh.Tests
 
         /// <summary>
         /// Tries to open the editor of a cell, as a user's click would: true when it opened.
+        /// Mono's grid adds rows of its own when the focus leaves a new-item row that was
+        /// edited, so a test tries the new-item row last.
         /// </summary>
         public bool Sua(int dong)
         {
             Luoi.CurrentCell = Luoi.Rows[dong].Cells[1];
             bool mo = Luoi.BeginEdit(true);
             Luoi.CancelEdit();
-            Luoi.EndEdit();
             return mo;
         }
 

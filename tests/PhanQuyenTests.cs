@@ -31,8 +31,25 @@ namespace LinhTinh.Tests
 
                 Assert.False(bttXoa.Enabled);
                 Assert.True(bttNhap.Enabled);
-                Assert.True(f.Sua(f.Luoi.NewRowIndex));
                 Assert.False(f.Sua(0));
+                Assert.True(f.Sua(f.Luoi.NewRowIndex));
+            }
+        }
+
+        [Fact]
+        public void ThemChiChanDongMoi()
+        {
+            using (FormLuoi f = new FormLuoi())
+            {
+                PhanQuyen.Them(f.Luoi.MainView, false);
+                Assert.True(f.Sua(0));
+                Assert.False(f.Sua(f.Luoi.NewRowIndex));
+            }
+            using (FormLuoi f = new FormLuoi())
+            {
+                PhanQuyen.Them(f.Luoi.MainView, true);
+                Assert.True(f.Sua(0));
+                Assert.True(f.Sua(f.Luoi.NewRowIndex));
             }
         }
     }
