@@ -30,7 +30,7 @@ namespace LinhTinh
             saveFileDialog1.FileName = prefix + DateTime.Now.Date.ToShortDateString().Replace('/', '_');
             saveFileDialog1.Title = "Xuất ra tệp tin";
             saveFileDialog1.DefaultExt = "xls";
-            saveFileDialog1.Filter = "Excel 2003 (*.xls)|";
+            saveFileDialog1.Filter = "Excel 2003 (*.xls)|*.xls";
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 grdView.ExportToXls(saveFileDialog1.FileName);
@@ -42,7 +42,7 @@ namespace LinhTinh
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
             openFileDialog1.Title = title;
             openFileDialog1.DefaultExt = "xls";
-            openFileDialog1.Filter = "Excel 2003 (*.xls)|";
+            openFileDialog1.Filter = "Excel 2003 (*.xls)|*.xls";
 
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
@@ -63,7 +63,7 @@ namespace LinhTinh
                     // Starts at 1 because HDR=No returns the header line as row 0.
                     for (int i = 1; i < ds.Tables[0].Rows.Count; i++)
                     {
-                        if (ds.Tables[0].Rows[i][0] != null)
+                        if (ds.Tables[0].Rows[i][0] != DBNull.Value)
                         {
                             grdView.AddNewRow();
                             int x = 0;

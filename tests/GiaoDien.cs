@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -75,6 +76,26 @@ namespace LinhTinh.Tests
                 dongHo.Start();
                 goi();
             }
+        }
+
+        /// <summary>
+        /// Runs a call that shows a file dialog, and picks the file as a user would: types its
+        /// path into the file-name box and presses the accept button.
+        /// </summary>
+        public static void ChonTep(Action goi, string duongDan)
+        {
+            Cho(goi, cuaSo => cuaSo.AcceptButton != null, cuaSo =>
+            {
+                TatCa(cuaSo).OfType<ComboBox>().First(o => o.DropDownStyle == ComboBoxStyle.DropDown).Text = duongDan;
+                ((Button)cuaSo.AcceptButton).PerformClick();
+            });
+        }
+
+        static IEnumerable<Control> TatCa(Control cha)
+        {
+            foreach (Control con in cha.Controls)
+                foreach (Control o in new[] { con }.Concat(TatCa(con)))
+                    yield return o;
         }
     }
 }
