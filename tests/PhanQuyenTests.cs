@@ -5,51 +5,32 @@ namespace LinhTinh.Tests
 {
     public class PhanQuyenTests
     {
-        [Fact]
-        public void QuyenThieuTatNutVaChanSua()
+        [Theory]
+        [InlineData(false, true, false)]
+        [InlineData(true, false, true)]
+        public void QuyenTatNutVaChanSua(bool them, bool xoa, bool sua)
         {
             using (FormLuoi f = new FormLuoi())
             {
                 BarButtonItem bttXoa = new BarButtonItem(), bttNhap = new BarButtonItem(), bttLuu = new BarButtonItem();
-                new PhanQuyen(f.Luoi.MainView, false, true, false, bttXoa, bttNhap, bttLuu);
+                new PhanQuyen(f.Luoi.MainView, them, xoa, sua, bttXoa, bttNhap, bttLuu);
 
-                Assert.False(bttLuu.Enabled);
-                Assert.False(bttNhap.Enabled);
-                Assert.True(bttXoa.Enabled);
-                Assert.False(f.Sua(0));
-                Assert.False(f.Sua(f.Luoi.NewRowIndex));
+                Assert.Equal(new[] { them, xoa, sua }, new[] { bttNhap.Enabled, bttXoa.Enabled, bttLuu.Enabled });
+                Assert.Equal(sua, f.Sua(0));
+                Assert.Equal(them, f.Sua(f.Luoi.NewRowIndex));
             }
         }
 
-        [Fact]
-        public void QuyenDuChoSuaDongMoi()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void ThemChiChanDongMoi(bool them)
         {
             using (FormLuoi f = new FormLuoi())
             {
-                BarButtonItem bttXoa = new BarButtonItem(), bttNhap = new BarButtonItem(), bttLuu = new BarButtonItem();
-                new PhanQuyen(f.Luoi.MainView, true, false, false, bttXoa, bttNhap, bttLuu);
-
-                Assert.False(bttXoa.Enabled);
-                Assert.True(bttNhap.Enabled);
-                Assert.False(f.Sua(0));
-                Assert.True(f.Sua(f.Luoi.NewRowIndex));
-            }
-        }
-
-        [Fact]
-        public void ThemChiChanDongMoi()
-        {
-            using (FormLuoi f = new FormLuoi())
-            {
-                PhanQuyen.Them(f.Luoi.MainView, false);
+                PhanQuyen.Them(f.Luoi.MainView, them);
                 Assert.True(f.Sua(0));
-                Assert.False(f.Sua(f.Luoi.NewRowIndex));
-            }
-            using (FormLuoi f = new FormLuoi())
-            {
-                PhanQuyen.Them(f.Luoi.MainView, true);
-                Assert.True(f.Sua(0));
-                Assert.True(f.Sua(f.Luoi.NewRowIndex));
+                Assert.Equal(them, f.Sua(f.Luoi.NewRowIndex));
             }
         }
     }
