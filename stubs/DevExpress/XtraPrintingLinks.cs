@@ -63,6 +63,9 @@ namespace DevExpress.XtraPrintingLinks
             {
                 xemTruoc.Text = "Xem trước khi in";
                 xemTruoc.AutoScroll = true;
+                // Esc closes it, also where no window manager gives it a title bar.
+                xemTruoc.KeyPreview = true;
+                xemTruoc.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) xemTruoc.Close(); };
                 xemTruoc.Controls.Add(new PictureBox { Image = trang, SizeMode = PictureBoxSizeMode.AutoSize });
                 Size manHinh = Screen.PrimaryScreen.WorkingArea.Size;
                 xemTruoc.ClientSize = new Size(Math.Min(trang.Width + 20, manHinh.Width), Math.Min(trang.Height + 20, manHinh.Height));
