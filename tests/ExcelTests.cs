@@ -4,7 +4,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using DevExpress.XtraGrid;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using Xunit;
