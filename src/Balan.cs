@@ -30,9 +30,11 @@ namespace LinhTinh
             BaiToan = BaiToan.Replace(" ", "");
             // Parentheses get an implicit multiplication on each side, so "2(3)" becomes "2*(3)*".
             // The following replacements drop a '*' that ends up next to another operator or
-            // parenthesis, or at the start, so "2+(3)" ends as "2+(3)*" and "((2))" as "((2))*".
+            // parenthesis, or at the start, so "2+(3)" ends as "2+(3)*", "((2))" as "((2))*"
+            // and ")*(" as ")*(".
             BaiToan = BaiToan.Replace("(", "*(");
             BaiToan = BaiToan.Replace(")", ")*");
+            BaiToan = BaiToan.Replace("***", "*");
             BaiToan = BaiToan.Replace("+*", "+");
             BaiToan = BaiToan.Replace("-*", "-");
             BaiToan = BaiToan.Replace("/*", "/");

@@ -21,6 +21,7 @@ namespace LinhTinh.Tests
         [InlineData("8/2/2", "2")]
         // Implicit multiplication beside a parenthesis.
         [InlineData("2(3)", "6")]
+        [InlineData("(7)/((1) + (2)) * (9) + 4", "25")]
         public void Giai(string baiToan, string ketQua)
         {
             CultureInfo truoc = Thread.CurrentThread.CurrentCulture;
