@@ -1,6 +1,10 @@
 // Stand-in for DevExpress.XtraGrid (GridControl and its GridView), which no registry serves.
 // GridControl is a Windows Forms DataGridView and MainView is a GridView over it, with only the
 // members LinhTinh calls. Written from LinhTinh's callers; see README, "Stand-ins".
+// A bound grid adds a row only when a value is entered in its new-item row, as the grid it
+// stands in for does. Mono's DataGridView adds a list item as soon as the current cell enters
+// that row, before ShowingEditor is asked, and leaves blank rows or throws when the cell leaves
+// it; GridControl keeps Mono's OnUserAddedRow from running and adds the item itself.
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -14,12 +18,111 @@ namespace DevExpress.XtraGrid
 {
     public class GridControl : DataGridView
     {
+        // The list item that an editor on the new-item row added and that is not yet committed.
+        object dongThem;
+        // The current cell is moving onto the new-item row.
+        bool vaoDongMoi;
+
         public GridControl()
         {
             MainView = new GridView(this);
         }
 
         public GridView MainView { get; private set; }
+
+        CurrencyManager DuLieu
+        {
+            get { return DataSource == null || BindingContext == null ? null : (CurrencyManager)BindingContext[DataSource, DataMember]; }
+        }
+
+        /// <summary>
+        /// True for the row of the item that an editor on the new-item row added.
+        /// </summary>
+        internal bool LaDongThem(int dong)
+        {
+            return dongThem != null && dong >= 0 && dong < Rows.Count && Rows[dong].DataBoundItem == dongThem;
+        }
+
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            if (DuLieu == null)
+                base.OnUserAddedRow(e);
+        }
+
+        /// <summary>
+        /// On the new-item row of a bound grid, CellBeginEdit is asked first; only then is an item
+        /// added to the list, and its row edited.
+        /// </summary>
+        public override bool BeginEdit(bool selectAll)
+        {
+            CurrencyManager duLieu = DuLieu;
+            if (duLieu != null && CurrentCell != null && !IsCurrentCellInEditMode && CurrentCell.RowIndex == NewRowIndex)
+            {
+                DataGridViewCellCancelEventArgs hoi = new DataGridViewCellCancelEventArgs(CurrentCell.ColumnIndex, CurrentCell.RowIndex);
+                OnCellBeginEdit(hoi);
+                if (hoi.Cancel)
+                    return false;
+                duLieu.AddNew();
+                dongThem = duLieu.Current;
+            }
+            return base.BeginEdit(selectAll);
+        }
+
+        /// <summary>
+        /// Ends the added item: commits it when a value was entered, else takes it out of the list.
+        /// </summary>
+        internal void XongDongThem()
+        {
+            if (dongThem == null)
+                return;
+            CurrencyManager duLieu = DuLieu;
+            bool coGiaTri = false;
+            foreach (DataGridViewCell o in Rows[duLieu.List.IndexOf(dongThem)].Cells)
+                coGiaTri |= o.Value != null && o.Value != DBNull.Value;
+            dongThem = null;
+            if (!coGiaTri)
+                duLieu.CancelCurrentEdit();
+            else
+            {
+                duLieu.EndCurrentEdit();
+                // The list reports the commit as a second added item, and Mono adds a row for it.
+                if (Rows.Count > duLieu.Count + 1)
+                    Rows.RemoveAt(duLieu.Count);
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                XongDongThem();
+            base.Dispose(disposing);
+        }
+
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            // Moving onto the new-item row sets the list's position past its end, and the
+            // CurrencyManager, keeping it on the last item, would pull the cell back up.
+            if (vaoDongMoi)
+                return false;
+            if (dongThem != null && !LaDongThem(rowIndex))
+            {
+                if (IsCurrentCellInEditMode && !EndEdit())
+                    return false;
+                int dongMoi = NewRowIndex;
+                XongDongThem();
+                if (rowIndex == dongMoi)
+                    rowIndex = NewRowIndex;
+            }
+            vaoDongMoi = rowIndex >= 0 && rowIndex == NewRowIndex && DuLieu != null;
+            try
+            {
+                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            }
+            finally
+            {
+                vaoDongMoi = false;
+            }
+        }
     }
 }
 
@@ -58,11 +161,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>
-        /// True for the grid's new-item row, the row marked *.
+        /// True for the grid's new-item row, the row marked *, and for the row that an editor on
+        /// it added until that row is committed.
         /// </summary>
         public bool IsNewItemRow(int rowHandle)
         {
-            return rowHandle >= 0 && rowHandle < grid.Rows.Count && grid.Rows[rowHandle].IsNewRow;
+            return rowHandle >= 0 && rowHandle < grid.Rows.Count && (grid.Rows[rowHandle].IsNewRow || grid.LaDongThem(rowHandle));
         }
 
         /// <summary>
@@ -106,6 +210,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void UpdateCurrentRow()
         {
             grid.EndEdit();
+            grid.XongDongThem();
             if (grid.CurrentRow != null && grid.CurrentRow.DataBoundItem is IEditableObject)
                 ((IEditableObject)grid.CurrentRow.DataBoundItem).EndEdit();
         }
