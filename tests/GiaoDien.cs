@@ -35,8 +35,6 @@ namespace LinhTinh.Tests
 
         /// <summary>
         /// Tries to open the editor of a cell, as a user's click would: true when it opened.
-        /// Mono's grid adds rows of its own when the focus leaves a new-item row that was
-        /// edited, so a test tries the new-item row last.
         /// </summary>
         public bool Sua(int dong)
         {
@@ -44,6 +42,16 @@ namespace LinhTinh.Tests
             bool mo = Luoi.BeginEdit(true);
             Luoi.CancelEdit();
             return mo;
+        }
+
+        /// <summary>
+        /// Types a name into a row's editor, as a user would, and leaves the editor open.
+        /// </summary>
+        public void Go(int dong, string ten)
+        {
+            Luoi.CurrentCell = Luoi.Rows[dong].Cells[1];
+            Luoi.BeginEdit(true);
+            Luoi.EditingControl.Text = ten;
         }
 
         public void Dispose()

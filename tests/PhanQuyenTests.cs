@@ -1,3 +1,4 @@
+using System;
 using DevExpress.XtraBars;
 using Xunit;
 
@@ -18,6 +19,19 @@ namespace LinhTinh.Tests
                 Assert.Equal(new[] { them, xoa, sua }, new[] { bttNhap.Enabled, bttXoa.Enabled, bttLuu.Enabled });
                 Assert.Equal(sua, f.Sua(0));
                 Assert.Equal(them, f.Sua(f.Luoi.NewRowIndex));
+
+                // Leaving the new-item row, its editor refused or closed empty, adds no row.
+                f.Luoi.CurrentCell = f.Luoi.Rows[0].Cells[1];
+                Assert.Equal(2, f.Bang.Rows.Count);
+                if (them)
+                {
+                    // A name typed into the new-item row lands as one row once another row is clicked.
+                    f.Go(f.Luoi.NewRowIndex, "Cuong");
+                    f.Luoi.CurrentCell = f.Luoi.Rows[0].Cells[1];
+                    Assert.Equal(new object[] { DBNull.Value, "Cuong", DBNull.Value }, f.Bang.Rows[2].ItemArray);
+                    Assert.Equal(3, f.Bang.Rows.Count);
+                    Assert.Equal(4, f.Luoi.Rows.Count);
+                }
             }
         }
 
