@@ -18,9 +18,12 @@ namespace LinhTinh.Tests
 
                 Assert.Equal(new[] { them, xoa, sua }, new[] { bttNhap.Enabled, bttXoa.Enabled, bttLuu.Enabled });
                 Assert.Equal(sua, f.Sua(0));
-                Assert.Equal(them, f.Sua(f.Luoi.NewRowIndex));
 
-                // Leaving the new-item row, its editor refused or closed empty, adds no row.
+                // Leaving the new-item row, its editor refused or left open and empty, adds no row;
+                // Enter in that editor first moves the cell down onto the row marked *.
+                f.Luoi.CurrentCell = f.Luoi.Rows[f.Luoi.NewRowIndex].Cells[1];
+                Assert.Equal(them, f.Luoi.BeginEdit(true));
+                f.Luoi.CurrentCell = f.Luoi.Rows[f.Luoi.NewRowIndex].Cells[1];
                 f.Luoi.CurrentCell = f.Luoi.Rows[0].Cells[1];
                 Assert.Equal(2, f.Bang.Rows.Count);
                 if (them)

@@ -62,10 +62,22 @@ namespace DevExpress.XtraGrid
                 OnCellBeginEdit(hoi);
                 if (hoi.Cancel)
                     return false;
+                vaoDongMoi = false;
                 duLieu.AddNew();
                 dongThem = duLieu.Current;
             }
             return base.BeginEdit(selectAll);
+        }
+
+        /// <summary>
+        /// True when a value was entered in the row of the added item.
+        /// </summary>
+        bool DongThemCoGiaTri()
+        {
+            bool coGiaTri = false;
+            foreach (DataGridViewCell o in Rows[DuLieu.List.IndexOf(dongThem)].Cells)
+                coGiaTri |= o.Value != DBNull.Value && Convert.ToString(o.Value) != "";
+            return coGiaTri;
         }
 
         /// <summary>
@@ -76,9 +88,7 @@ namespace DevExpress.XtraGrid
             if (dongThem == null)
                 return;
             CurrencyManager duLieu = DuLieu;
-            bool coGiaTri = false;
-            foreach (DataGridViewCell o in Rows[duLieu.List.IndexOf(dongThem)].Cells)
-                coGiaTri |= o.Value != null && o.Value != DBNull.Value;
+            bool coGiaTri = DongThemCoGiaTri();
             dongThem = null;
             if (!coGiaTri)
                 duLieu.CancelCurrentEdit();
@@ -108,10 +118,11 @@ namespace DevExpress.XtraGrid
             {
                 if (IsCurrentCellInEditMode && !EndEdit())
                     return false;
-                int dongMoi = NewRowIndex;
+                // An empty item stays when the cell moves down onto the row marked *: taking it out
+                // would move that row up, under the index that Mono's caller goes on with.
+                if (rowIndex == NewRowIndex && !DongThemCoGiaTri())
+                    return false;
                 XongDongThem();
-                if (rowIndex == dongMoi)
-                    rowIndex = NewRowIndex;
             }
             vaoDongMoi = rowIndex >= 0 && rowIndex == NewRowIndex && DuLieu != null;
             try
