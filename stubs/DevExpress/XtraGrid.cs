@@ -76,7 +76,7 @@ namespace DevExpress.XtraGrid
         {
             bool coGiaTri = false;
             foreach (DataGridViewCell o in Rows[DuLieu.List.IndexOf(dongThem)].Cells)
-                coGiaTri |= o.Value != DBNull.Value && Convert.ToString(o.Value) != "";
+                coGiaTri |= Convert.ToString(o.Value) != "";
             return coGiaTri;
         }
 
