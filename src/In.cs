@@ -48,13 +48,10 @@ namespace LinhTinh
             compositeLink.PrintingSystem = printingSystem1;
             compositeLink.PrintingSystemBase = printingSystem1;
 
-            DevExpress.Utils.ImageCollection imageCollection1 = new DevExpress.Utils.ImageCollection();
-            System.Drawing.Image img1 = global::LinhTinh.Properties.Resources.Logo1;
-            System.Drawing.Image img2 = global::LinhTinh.Properties.Resources.Logo2;
             // The order matters. Index 0 and index 1 are what the "[Image 0]" and "[Image 1]"
             // placeholders in the page header refer to.
-            compositeLink.ImageCollection.AddImage(img1);
-            compositeLink.ImageCollection.AddImage(img2);
+            compositeLink.ImageCollection.AddImage(global::LinhTinh.Properties.Resources.Logo1);
+            compositeLink.ImageCollection.AddImage(global::LinhTinh.Properties.Resources.Logo2);
             compositeLink.Images.SetKeyName(0, "Logo1.jpg");
             compositeLink.Images.SetKeyName(1, "Logo2.jpg");
             // Margins are in hundredths of an inch. The 209 top margin, about 2.1 inches, leaves
@@ -89,11 +86,8 @@ namespace LinhTinh
             printingSystem1.Links.AddRange(new object[] { printableComponentLink1 });
 
             printableComponentLink1.Component = grdcontrol;
-            DevExpress.Utils.ImageCollection imageCollection1 = new DevExpress.Utils.ImageCollection();
-            System.Drawing.Image img1 = global::LinhTinh.Properties.Resources.Logo1;
-            System.Drawing.Image img2 = global::LinhTinh.Properties.Resources.Logo2;
-            printableComponentLink1.ImageCollection.AddImage(img1);
-            printableComponentLink1.ImageCollection.AddImage(img2);
+            printableComponentLink1.ImageCollection.AddImage(global::LinhTinh.Properties.Resources.Logo1);
+            printableComponentLink1.ImageCollection.AddImage(global::LinhTinh.Properties.Resources.Logo2);
             printableComponentLink1.Images.SetKeyName(0, "Logo1.jpg");
             printableComponentLink1.Images.SetKeyName(1, "Logo2.jpg");
             printableComponentLink1.Margins = new System.Drawing.Printing.Margins(100, 100, 209, 100);
@@ -119,11 +113,8 @@ namespace LinhTinh
             printingSystem1.Links.AddRange(new object[] { printableComponentLink1 });
 
             printableComponentLink1.Component = grdcontrol;
-            DevExpress.Utils.ImageCollection imageCollection1 = new DevExpress.Utils.ImageCollection();
-            System.Drawing.Image img1 = global::LinhTinh.Properties.Resources.Logo1;
-            System.Drawing.Image img2 = global::LinhTinh.Properties.Resources.Logo2;
-            printableComponentLink1.ImageCollection.AddImage(img1);
-            printableComponentLink1.ImageCollection.AddImage(img2);
+            printableComponentLink1.ImageCollection.AddImage(global::LinhTinh.Properties.Resources.Logo1);
+            printableComponentLink1.ImageCollection.AddImage(global::LinhTinh.Properties.Resources.Logo2);
             printableComponentLink1.Images.SetKeyName(0, "Logo1.jpg");
             printableComponentLink1.Images.SetKeyName(1, "Logo2.jpg");
             printableComponentLink1.Landscape = true;
