@@ -170,24 +170,21 @@ namespace LinhTinh
             // and result.
             double n1 = System.Convert.ToDouble(so1);
             double n2 = System.Convert.ToDouble(so2);
-            double n3 = n1 + n2;
-            return System.Convert.ToString(n3);
+            return System.Convert.ToString(n1 + n2);
         }
 
         public static string Tru(string so1, string so2)
         {
             double n1 = System.Convert.ToDouble(so1);
             double n2 = System.Convert.ToDouble(so2);
-            double n3 = n1 - n2;
-            return System.Convert.ToString(n3);
+            return System.Convert.ToString(n1 - n2);
         }
 
         public static string Nhan(string so1, string so2)
         {
             double n1 = System.Convert.ToDouble(so1);
             double n2 = System.Convert.ToDouble(so2);
-            double n3 = n1 * n2;
-            return System.Convert.ToString(n3);
+            return System.Convert.ToString(n1 * n2);
         }
 
         public static string Chia(string so1, string so2)
@@ -195,8 +192,7 @@ namespace LinhTinh
             double n1 = System.Convert.ToDouble(so1);
             double n2 = System.Convert.ToDouble(so2);
             // Double division does not throw on zero. It yields infinity or NaN as text.
-            double n3 = n1 / n2;
-            return System.Convert.ToString(n3);
+            return System.Convert.ToString(n1 / n2);
         }
 
         /// <summary>
